@@ -16,7 +16,7 @@ namespace ReferenceTypesEquality
             // These are separate instances with equal year and price, so this prints True.
             Console.WriteLine(carA == carB);
             Console.WriteLine(carA == carC);
-            Console.WriteLine(leaseCarA == leaseCarA);
+            Console.WriteLine(leaseCarA == leaseCarB);
             // The cast selects Car's operator. Year and price match, but the runtime types differ,
             // so this prints False.
             Console.WriteLine((Car) leaseCarC == carC);
