@@ -31,7 +31,7 @@ namespace ReferenceTypesEquality
 
         public override int GetHashCode()
         {
-            return base.GetHashCode() ^ this.Options.GetHashCode();
+            return base.GetHashCode() ^ (this.Options?.GetHashCode() ?? 0);
         }
 
         public static bool operator ==(LeaseCar carA, LeaseCar carB)
