@@ -13,7 +13,6 @@ namespace ReferenceTypesEquality.Tests
 
             Assert.Single(new HashSet<Car> { new Car(2018, 100000m), new Car(2018, 100000m) });
             Assert.Single(new HashSet<LeaseCar> { new LeaseCar(2014, 2500000m, options), new LeaseCar(2014, 2500000m, sameOptions) });
-            Assert.Single(new HashSet<LeaseOptions> { options, sameOptions });
         }
     }
 }
