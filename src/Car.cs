@@ -17,7 +17,7 @@ namespace ReferenceTypesEquality
 
         public override string ToString()
         {
-            return string.Format($"Model: {this.MakeYear}, Price: {this.Price}");
+            return $"Model: {this.MakeYear}, Price: {this.Price}";
         }
 
         public override bool Equals(object obj)

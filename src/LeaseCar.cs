@@ -13,7 +13,7 @@ namespace ReferenceTypesEquality
 
         public override string ToString()
         {
-            return string.Format($"Model: {this.MakeYear}, Price: {this.Price}, Lease Options: {this.Options}");
+            return $"Model: {this.MakeYear}, Price: {this.Price}, Lease Options: {this.Options}";
         }
 
         public override bool Equals(object obj)

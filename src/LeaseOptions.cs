@@ -50,7 +50,7 @@ namespace ReferenceTypesEquality
 
         public override string ToString()
         {
-            return string.Format($"{nameof(this.DownPayment)}: {this.DownPayment}, {nameof(this.InstallmentPlan)}: {this.InstallmentPlan}, {nameof(this.MonthlyInstallment)}: {this.MonthlyInstallment}");
+            return $"{nameof(this.DownPayment)}: {this.DownPayment}, {nameof(this.InstallmentPlan)}: {this.InstallmentPlan}, {nameof(this.MonthlyInstallment)}: {this.MonthlyInstallment}";
         }
     }
 
