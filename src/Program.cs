@@ -17,9 +17,9 @@ namespace ReferenceTypesEquality
             Console.WriteLine(carA == carB);
             Console.WriteLine(carA == carC);
             Console.WriteLine(leaseCarA == leaseCarB);
-            // The cast selects Car's operator. Year and price match, but the runtime types differ,
-            // so this prints False.
-            Console.WriteLine((Car) leaseCarC == carC);
+            // Only Car's operator fits these operands. Year and price match, but the runtime types
+            // differ, so this prints False.
+            Console.WriteLine(leaseCarC == carC);
 
             Console.Read();
         }
